@@ -1,0 +1,6 @@
+namespace ConsoleApplication1
+{
+    class ConsoleApp
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Calc.log
+{
+    class OperationsOfString
+    {
+    }
+}
