@@ -33,13 +33,12 @@ namespace ConsoleApplication1
                     Kol = 0;
                     if (Str1[0] == '+' || Str1[0] == '-' || Str1[0] == '*' || Str1[0] == '/')
                     {
-                        Snum = Snum + Str1[0];
 
                         for (i = 1; i < Str1.Length; i++)
                         {
                             if (Str1[i] == '+' || Str1[i] == '-' || Str1[i] == '*' || Str1[i] == '/')
                             {
-                                i1 = Str1.IndexOf(Str1[i]);
+                                i1 = i;
                                 Kol++;
                                 if (Kol == 1)
                                 {
