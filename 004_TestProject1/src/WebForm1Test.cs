@@ -1,0 +1,51 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+namespace TestProject1
+{
+    /// <summary>
+    ///Страница калькулятора WebForm1 на запущенном сайте
+    ///</summary>
+    [TestClass]
+    public class WebForm1Test
+    {
+        private static Site site;
+
+        [ClassInitialize]
+        public static void Start(TestContext context)
+        {
+            site = new Site();
+        }
+
+        [ClassCleanup]
+        public static void Stop()
+        {
+            site.Dispose();
+        }
+
+        [TestMethod]
+        public void CalculationTest()
+        {
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("0", site.Value("TextBox1"));
+            Assert.AreEqual("15,5", site.Press("1 2 , 5 + 3 ="));
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("5", site.Press("2 + 3 +"));
+            Assert.AreEqual("9", site.Press("4 ="));
+        }
+
+        [TestMethod]
+        public void FunctionsAndClearTest()
+        {
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("3", site.Press("9 √"));
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("0,25", site.Press("4 1/x"));
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("-7", site.Press("7 ±"));
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("0", site.Press("2 + 5 C"));
+            Assert.AreEqual("5", site.Press("3 ="));
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("3", site.Press("2 + CE 3 ="));
+        }
+    }
+}
