@@ -70,7 +70,7 @@ namespace TestProject1
         }
 
         /// <summary>
-        ///Отправляет форму страницы: её поля, заданные значения и нажатую кнопку с надписью label
+        ///Отправляет форму страницы: её поля, заданные значения и нажатую кнопку с надписью label (null: без кнопки)
         ///</summary>
         public string Click(string label, params string[] nameValues)
         {
@@ -83,12 +83,29 @@ namespace TestProject1
                 else if (a["type"] != "submit" && a["type"] != "checkbox")
                     form[a["name"]] = a.GetValueOrDefault("value", "");
             }
-            Assert.IsNotNull(button, "нет кнопки " + label);
-            form[button] = label;
+            if (label != null)
+            {
+                Assert.IsNotNull(button, "нет кнопки " + label);
+                form[button] = label;
+            }
+            //поле задаётся полным именем или его последней частью после $
             for (int i = 0; i < nameValues.Length; i += 2)
-                form[nameValues[i]] = nameValues[i + 1];
+                form[form.Keys.Single(k => k == nameValues[i] || k.EndsWith("$" + nameValues[i]))] = nameValues[i + 1];
             string action = WebUtility.HtmlDecode(Regex.Match(Page, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
             return Send(new HttpRequestMessage(HttpMethod.Post, new Uri(Address, action)) { Content = new FormUrlEncodedContent(form) });
+        }
+
+        /// <summary>
+        ///Переходит по ссылке с текстом label; ссылка с __doPostBack отправляет форму
+        ///</summary>
+        public string Follow(string label)
+        {
+            string href = WebUtility.HtmlDecode(Regex.Match(Page, "<a [^>]*href=\"([^\"]*)\"[^>]*>" + Regex.Escape(label) + "</a>").Groups[1].Value);
+            Assert.AreNotEqual("", href, "нет ссылки " + label);
+            Match postBack = Regex.Match(href, "__doPostBack\\('([^']*)'");
+            if (postBack.Success)
+                return Click(null, "__EVENTTARGET", postBack.Groups[1].Value);
+            return Send(new HttpRequestMessage(HttpMethod.Get, new Uri(Address, href)));
         }
 
         /// <summary>

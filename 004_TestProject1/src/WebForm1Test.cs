@@ -7,23 +7,10 @@ namespace TestProject1
     [TestClass]
     public class WebForm1Test
     {
-        private static Site site;
-
-        [ClassInitialize]
-        public static void Start(TestContext context)
-        {
-            site = new Site();
-        }
-
-        [ClassCleanup]
-        public static void Stop()
-        {
-            site.Dispose();
-        }
-
         [TestMethod]
         public void CalculationTest()
         {
+            using Site site = new Site();
             site.Open("WebForm1.aspx");
             Assert.AreEqual("0", site.Value("TextBox1"));
             Assert.AreEqual("15,5", site.Press("1 2 , 5 + 3 ="));
@@ -35,6 +22,7 @@ namespace TestProject1
         [TestMethod]
         public void FunctionsAndClearTest()
         {
+            using Site site = new Site();
             site.Open("WebForm1.aspx");
             Assert.AreEqual("3", site.Press("9 √"));
             site.Open("WebForm1.aspx");
