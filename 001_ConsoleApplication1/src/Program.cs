@@ -102,7 +102,7 @@ namespace ConsoleApplication1
                         Kol = 0;
                         for (i = j + 1; i < Str1.Length; i++)
                         {
-                            if (Str1[i] == '+' || Str1[i] == '-' || Str1[i] == '*' || Str1[i] == '/' || i == Str1.Length - 1)
+                            if ((Str1[i] == '+' || Str1[i] == '-' || Str1[i] == '*' || Str1[i] == '/') && i != j + 1 || i == Str1.Length - 1)
                             {
                                 i1 = i;
                                 Kol++;

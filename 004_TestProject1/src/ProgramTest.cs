@@ -40,14 +40,15 @@ namespace TestProject1
         [TestMethod]
         public void MainErrorsAndSignTest()
         {
-            string output = Run("\n2+x\n5/0\n-2+3\nY\n-2-3\nX\n");
+            string output = Run("\n2+x\n5/0\n-2+3\nY\n-2-3\nY\n2*-3\nX\n");
             StringAssert.Contains(output, "Ошибка: выход за пределы границы массива О_о");
             StringAssert.Contains(output, "Ошибка ввода: проверьте правильность введенной вами строки !!");
             StringAssert.Contains(output, "Ошибка: деление на ноль");
             StringAssert.Contains(output, "Ответ=1");
             StringAssert.Contains(output, "Ответ=-5");
+            StringAssert.Contains(output, "Ответ=-6");
             //после каждой ошибки приветствие выводится снова
-            Assert.AreEqual(5, output.Split("Здравствуйте").Length - 1);
+            Assert.AreEqual(6, output.Split("Здравствуйте").Length - 1);
         }
     }
 }
