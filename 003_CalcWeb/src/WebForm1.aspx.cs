@@ -177,13 +177,13 @@ namespace Calc.Web
 
         protected void ButtonAddZap(object sender, EventArgs e)
         {
-            if (TextBox1.Text != "" && FgZap.Value == "")
+            if (TextBox1.Text != "" && FgZap.Value == "" && !TextBox1.Text.Contains(","))
             {
                 TextBox1.Text = TextBox1.Text + ",";
                 FgZap.Value = "false";
                 FgC.Value = "false";
             }
-            else if (TextBox1.Text != "" && FgZap.Value == "")
+            else if (TextBox1.Text != "" && FgZap.Value == "" && !TextBox1.Text.Contains(","))
             {
                 TextBox1.Text = TextBox1.Text + ",";
                 FgZap.Value = "false";

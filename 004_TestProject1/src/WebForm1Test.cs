@@ -27,6 +27,7 @@ namespace TestProject1
             Assert.AreEqual("3", site.Press("9 √"));
             site.Open("WebForm1.aspx");
             Assert.AreEqual("0,25", site.Press("4 1/x"));
+            Assert.AreEqual("1,25", site.Press(", + 1 ="));
             site.Open("WebForm1.aspx");
             Assert.AreEqual("-7", site.Press("7 ±"));
             site.Open("WebForm1.aspx");
