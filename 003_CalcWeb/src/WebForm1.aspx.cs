@@ -31,10 +31,10 @@ namespace Calc.Web
 
             else if (TextBox1.Text != "" && FgC.Value == "")
             {
-                TextBox1.Text = TextBox1.Text + "0";
+                TextBox1.Text = "0";
 
             }
-            else if (TextBox1.Text != "" && TextBox1.Text != "0")
+            else if (TextBox1.Text != "0")
             {
                 TextBox1.Text = TextBox1.Text + "0";
 
@@ -218,7 +218,7 @@ namespace Calc.Web
 
         protected void ButtonPlus(object sender, EventArgs e)
         {
-            if (TextBox1.Text != "" && Convert.ToDouble(Num1.Value) == 0)
+            if (TextBox1.Text != "" && Znk.Value == "")
             {
 
                 Num1.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
@@ -228,7 +228,7 @@ namespace Calc.Web
                 FgZap.Value = "";
 
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value == "+")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "+")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -241,7 +241,7 @@ namespace Calc.Web
 
             }
 
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value != "+")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value != "+")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -260,7 +260,7 @@ namespace Calc.Web
 
         protected void ButtonMinus(object sender, EventArgs e)
         {
-            if (TextBox1.Text != "" && Convert.ToDouble(Num1.Value) == 0)
+            if (TextBox1.Text != "" && Znk.Value == "")
             {
 
                 Num1.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
@@ -269,7 +269,7 @@ namespace Calc.Web
                 FgC.Value = "false";
                 FgZap.Value = "";
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value == "-")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "-")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -282,7 +282,7 @@ namespace Calc.Web
 
             }
 
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value != "-")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value != "-")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -299,7 +299,7 @@ namespace Calc.Web
 
         protected void ButtonYmnog(object sender, EventArgs e)
         {
-            if (TextBox1.Text != "" && Convert.ToDouble(Num1.Value) == 0)
+            if (TextBox1.Text != "" && Znk.Value == "")
             {
 
                 Num1.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
@@ -308,7 +308,7 @@ namespace Calc.Web
                 FgC.Value = "false";
                 FgZap.Value = "";
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value == "*")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "*")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -321,7 +321,7 @@ namespace Calc.Web
 
             }
 
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value != "*")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value != "*")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -338,7 +338,7 @@ namespace Calc.Web
 
         protected void ButtonDelenie(object sender, EventArgs e)
         {
-            if (TextBox1.Text != "" && Convert.ToDouble(Num1.Value) == 0)
+            if (TextBox1.Text != "" && Znk.Value == "")
             {
 
                 Num1.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
@@ -347,7 +347,7 @@ namespace Calc.Web
                 FgC.Value = "false";
                 FgZap.Value = "";
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value == "/")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "/")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -360,7 +360,7 @@ namespace Calc.Web
 
             }
 
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0 && Znk.Value != "/")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value != "/")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -409,7 +409,7 @@ namespace Calc.Web
 
         protected void ButtonEqual(object sender, EventArgs e)
         {
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Convert.ToDouble(Num1.Value) != 0)
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -419,6 +419,7 @@ namespace Calc.Web
                 TextBox1.Text = Convert.ToString(Convert.ToDouble(Num1.Value));
                 FgC.Value = "";
                 Num1.Value = "0";
+                Znk.Value = "";
                 FgZap.Value = "";
                 if (Convert.ToDouble(Num1.Value) != 0)
                 {

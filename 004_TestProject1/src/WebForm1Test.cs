@@ -17,6 +17,10 @@ namespace TestProject1
             site.Open("WebForm1.aspx");
             Assert.AreEqual("5", site.Press("2 + 3 +"));
             Assert.AreEqual("9", site.Press("4 ="));
+            site.Open("WebForm1.aspx");
+            Assert.AreEqual("10", site.Press("1 0 + 0 ="));
+            Assert.AreEqual("0", site.Press("0"));
+            Assert.AreEqual("-3", site.Press("− 3 ="));
         }
 
         [TestMethod]
