@@ -228,7 +228,7 @@ namespace Calc.Web
                 FgZap.Value = "";
 
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "+")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value == "+")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -269,7 +269,7 @@ namespace Calc.Web
                 FgC.Value = "false";
                 FgZap.Value = "";
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "-")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value == "-")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -308,7 +308,7 @@ namespace Calc.Web
                 FgC.Value = "false";
                 FgZap.Value = "";
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "*")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value == "*")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
@@ -347,7 +347,7 @@ namespace Calc.Web
                 FgC.Value = "false";
                 FgZap.Value = "";
             }
-            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value != "" && Znk.Value == "/")
+            if (TextBox1.Text != "" && Convert.ToDouble(Num2.Value) == 0 && Znk.Value == "/")
             {
                 Num2.Value = Convert.ToString(Convert.ToDouble(TextBox1.Text));
 
