@@ -12,7 +12,7 @@ using Microsoft.VisualStudio.TestTools.UnitTesting;
 namespace TestProject1
 {
     /// <summary>
-    ///Запускает сайт командой из README (003_CalcWeb/serve) на свободном порту
+    ///Запускает сайт командой из README (CalcWeb/serve) на свободном порту
     ///и отправляет его формы так, как это делает браузер
     ///</summary>
     public sealed class Site : IDisposable
@@ -32,7 +32,7 @@ namespace TestProject1
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
-            ProcessStartInfo info = new ProcessStartInfo("bash", Path.Combine(root, "003_CalcWeb", "serve"));
+            ProcessStartInfo info = new ProcessStartInfo("bash", Path.Combine(root, "CalcWeb", "serve"));
             info.Environment["PORT"] = port.ToString();
             serve = Process.Start(info);
             client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
