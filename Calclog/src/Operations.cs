@@ -56,7 +56,6 @@ namespace Calc.log
                 default:
                     break;
             }
-            number1 = result;
 
             return result;
         }
